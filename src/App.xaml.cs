@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace AdditionalAxesWPF
+{
+    public partial class App : Application
+    {
+
+    }
+}
