@@ -77,7 +77,7 @@ namespace AdditionalAxesWPF
                 DataContext = this
             };
 
-            (this.Chart.Series[0].VerticalAxis as Telerik.Windows.Controls.ChartView.LinearAxis).Margin = new Thickness(5, 0, 0, 0);
+            this.Chart.Series[0].VerticalAxis.Margin = new Thickness(5, 0, 0, 0);
         }
     }
 }
